@@ -53,49 +53,6 @@ namespace SuperLayoutLib
         soLytGroup CreateLegend([MarshalAs(UnmanagedType.Interface)] soLytMap objMap);
     }
  
-    [ComImport, Guid("DB9E8B9D-7054-45C1-8DD5-030DC283F3EE"), ClassInterface((short) 0), TypeLibType((short) 2)]
-    public class soLytElementsClass : IsoLytElements
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(2)]
-        public virtual extern void RemoveAll();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(3)]
-        public virtual extern bool Remove([MarshalAs(UnmanagedType.Struct)] object Index);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern bool MoveBottom([MarshalAs(UnmanagedType.Struct)] object Index);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern bool MoveTop([MarshalAs(UnmanagedType.Struct)] object Index);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern bool MoveUp([MarshalAs(UnmanagedType.Struct)] object Index);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool MoveDown([MarshalAs(UnmanagedType.Struct)] object Index);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern int MoveTo([MarshalAs(UnmanagedType.Struct)] object Index, int nIndexTo);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(9)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern soLytElement CloneElement([MarshalAs(UnmanagedType.Interface)] soLytElement objElement);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(10)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern soLytElement CreateElement(seLytObjType nType);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(11)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern soLytElement CreateSoObject([MarshalAs(UnmanagedType.BStr)] string strObjectName);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(12)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern soLytGroup CreateLegend([MarshalAs(UnmanagedType.Interface)] soLytMap objMap);
-    }
- 
     [ComImport, DefaultMember("Item"), Guid("1304E8F8-8CBB-4225-BFBD-199294E7E9E1"), ComConversionLoss, CoClass(typeof(soLytEllipseClass))]
     public interface soLytEllipse : IsoLytEllipse
     {
@@ -119,27 +76,6 @@ namespace SuperLayoutLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
         void ShowPropertyDlg();
-    }
- 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("B380A762-B073-4181-B9C8-ECD577E47D89")]
-    public class soLytEllipseClass : IsoLytEllipse
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
     }
  
     [ComImport, DefaultMember("Item"), ComConversionLoss, CoClass(typeof(soLytGroupClass)), Guid("63FB22E5-FE1A-4A07-AAA5-CB47E2096D53")]
@@ -173,33 +109,6 @@ namespace SuperLayoutLib
         bool Remove(int nIndex);
     }
  
-    [ComImport, Guid("A82B78AD-29B9-4897-9BC6-7DDAF007D850"), ClassInterface((short) 0), TypeLibType((short) 2)]
-    public class soLytGroupClass : IsoLytGroup
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(12)]
-        public virtual extern bool Add([MarshalAs(UnmanagedType.IDispatch)] object objLytElement);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(13)]
-        public virtual extern bool Remove(int nIndex);
-    }
- 
     [ComImport, DefaultMember("Item"), ComConversionLoss, CoClass(typeof(soLytLegendClass)), Guid("2806EFBA-0D24-4E01-A354-CE545F3DA43A")]
     public interface soLytLegend : IsoLytLegend
     {
@@ -229,33 +138,6 @@ namespace SuperLayoutLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x10)]
         void RecalculateFontSize();
-    }
- 
-    [ComImport, Guid("A951923E-8E08-4F12-8C2A-A0814B28C003"), ClassInterface((short) 0), TypeLibType((short) 2)]
-    public class soLytLegendClass : IsoLytLegend
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(15)]
-        public virtual extern void Connect([MarshalAs(UnmanagedType.Interface)] soLytMap objLytMap);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x10)]
-        public virtual extern void RecalculateFontSize();
     }
  
     [ComImport, DefaultMember("Item"), ComConversionLoss, Guid("DE7DBC1F-177A-4EE8-9D36-A4689383F665"), CoClass(typeof(soLytLegendExClass))]
@@ -302,46 +184,6 @@ namespace SuperLayoutLib
         void Update();
     }
  
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("A84AAE55-4808-40AD-A3F8-95ADBFA2EC79")]
-    public class soLytLegendExClass : IsoLytLegendEx
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(12)]
-        public virtual extern bool Add([MarshalAs(UnmanagedType.IDispatch)] object objLytElement);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(13)]
-        public virtual extern bool Remove(int nIndex);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x17)]
-        public virtual extern void RecalculateFontSize();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x18)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern soLytGroup ConvertToLytGroup();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x19)]
-        public virtual extern void Ungroup();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x1b)]
-        public virtual extern void Update();
-    }
- 
     [ComImport, DefaultMember("Item"), CoClass(typeof(soLytLineSectClass)), Guid("019D1B82-6D3D-4DD2-8E78-3AC10A9C886A"), ComConversionLoss]
     public interface soLytLineSect : IsoLytLineSect
     {
@@ -365,27 +207,6 @@ namespace SuperLayoutLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
         void ShowPropertyDlg();
-    }
- 
-    [ComImport, Guid("9D8C2DF9-240F-46B2-8794-62F2A88FE83D"), ClassInterface((short) 0), TypeLibType((short) 2)]
-    public class soLytLineSectClass : IsoLytLineSect
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
     }
  
     [ComImport, CoClass(typeof(soLytMapClass)), Guid("F4A9C90F-C1D2-45E2-B1A7-93CB56F8BD86"), ComConversionLoss, DefaultMember("Item")]
@@ -425,39 +246,6 @@ namespace SuperLayoutLib
         bool CreateLegendEx([MarshalAs(UnmanagedType.Interface)] soRect objBound);
     }
  
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("4EBCD0FB-33C6-418A-ACF9-D98A64C76479")]
-    public class soLytMapClass : IsoLytMap
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x12)]
-        public virtual extern void ViewEntire();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x13)]
-        public virtual extern void CenterAt(double x, double y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x15)]
-        public virtual extern bool CreateLegend([MarshalAs(UnmanagedType.Interface)] soRect objBound);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x16)]
-        public virtual extern bool CreateLegendEx([MarshalAs(UnmanagedType.Interface)] soRect objBound);
-    }
- 
     [ComImport, CoClass(typeof(soLytMapScaleClass)), DefaultMember("Item"), Guid("854AF2FD-32F9-4339-B61A-7E652D4324EA"), ComConversionLoss]
     public interface soLytMapScale : IsoLytMapScale
     {
@@ -486,30 +274,6 @@ namespace SuperLayoutLib
         void Connect([MarshalAs(UnmanagedType.Interface)] soLytMap objLytMap);
     }
  
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("E3CDB0A1-717B-4D91-A7FA-8BC3FD40A0B4")]
-    public class soLytMapScaleClass : IsoLytMapScale
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x12)]
-        public virtual extern void Connect([MarshalAs(UnmanagedType.Interface)] soLytMap objLytMap);
-    }
- 
     [ComImport, CoClass(typeof(soLytPictureClass)), ComConversionLoss, DefaultMember("Item"), Guid("0B07B1C9-5C4A-4DE3-8194-D5EFD2E1D51C")]
     public interface soLytPicture : IsoLytPicture
     {
@@ -535,27 +299,6 @@ namespace SuperLayoutLib
         void ShowPropertyDlg();
     }
  
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("9700AFCB-B415-41DC-A94E-32AD545DAB1C")]
-    public class soLytPictureClass : IsoLytPicture
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
-    }
- 
     [ComImport, ComConversionLoss, DefaultMember("Item"), Guid("4DA20E26-755A-4C4B-887A-0AC7D1DD01EC"), CoClass(typeof(soLytPointClass))]
     public interface soLytPoint : IsoLytPoint
     {
@@ -579,58 +322,6 @@ namespace SuperLayoutLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
         void ShowPropertyDlg();
-    }
- 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("44730B5C-F29C-490B-9DE5-7273768F7FD7")]
-    public class soLytPointClass : IsoLytPoint
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
-    }
- 
-    [ComImport, Guid("84ED03EA-218E-4091-92E0-AF9FD7E81DCC"), ClassInterface((short) 0), TypeLibType((short) 2)]
-    public class soLytPolyClass : IsoLytPoly
-    {
-        // Methods
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void Move(int xOffset, int yOffset);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(6)]
-        public virtual extern void AlignToGrid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(7)]
-        public virtual extern bool HitTest(int x, int y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(8)]
-        public virtual extern void ShowPropertyDlg();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(12)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern soPoints GetPoints();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(13)]
-        public virtual extern void SetPoints([MarshalAs(UnmanagedType.Interface)] soPoints newPoints);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(15)]
-        public virtual extern void AddPoint([MarshalAs(UnmanagedType.Interface)] soPoint newPoint);
     }
  
     [ComImport, Guid("4278FD99-0098-4C7B-BFD1-C624351210A0"), TypeLibType((short) 4112), InterfaceType((short) 2)]
@@ -666,5 +357,119 @@ namespace SuperLayoutLib
     [ComImport, DefaultMember("Item"), CoClass(typeof(soLytPolyClass)), ComConversionLoss, Guid("7D1B4551-4A21-43B2-9E68-F12A59EF6B17")]
     public interface soLytPoly : IsoLytPoly
     {
+    }
+ 
+    [ComImport, Guid("08F1A259-E092-4F67-86F2-A41A5922390D"), CoClass(typeof(soLytArcClass))]
+    public interface soLytArc : IsoLytArc
+    {
+    }
+ 
+    [ComImport, Guid("464BCA1B-148A-4561-B65F-8B5E5F001A49"), CoClass(typeof(soLytArtTextClass))]
+    public interface soLytArtText : IsoLytArtText
+    {
+    }
+ 
+    [ComImport, Guid("A739B768-7C2B-4478-9E45-56C093F8E91B"), CoClass(typeof(soLytDirectionClass))]
+    public interface soLytDirection : IsoLytDirection
+    {
+    }
+ 
+    [ComImport, Guid("51021F07-BE99-4593-8E1B-B03DA5A03C31"), CoClass(typeof(soLytElementClass))]
+    public interface soLytElement : IsoLytElement
+    {
+    }
+ 
+    [ComImport, Guid("4D98E8D0-8EF5-4A4A-983C-86F76A77B0CD"), CoClass(typeof(soLytPolygonClass))]
+    public interface soLytPolygon : IsoLytPolygon
+    {
+    }
+ 
+    [ComImport, Guid("738E2AAD-8FC6-4798-8A91-E32536C8B38A"), CoClass(typeof(soLytPolylineClass))]
+    public interface soLytPolyline : IsoLytPolyline
+    {
+    }
+ 
+    [ComImport, Guid("8C4839A9-3797-457E-B1CD-DFC8FDECE74E"), CoClass(typeof(soLytRectClass))]
+    public interface soLytRect : IsoLytRect
+    {
+    }
+ 
+    [ComImport, Guid("70CE0616-22D1-45B2-A3B4-13F0C8442DA5"), CoClass(typeof(soLytRoundRectClass))]
+    public interface soLytRoundRect : IsoLytRoundRect
+    {
+    }
+ 
+    [ComImport, Guid("7BF5B26D-4CA4-40C7-BB5E-28E236CA4E7A"), CoClass(typeof(soLytRulerLinesClass))]
+    public interface soLytRulerLines : IsoLytRulerLines
+    {
+    }
+ 
+    [ComImport, Guid("3EA22313-8438-4294-B203-6BF143830681"), CoClass(typeof(soLytSelectionClass))]
+    public interface soLytSelection : IsoLytSelection
+    {
+    }
+ 
+    [ComImport, Guid("6D278E68-AB63-4484-B05B-C5C79C71F133"), CoClass(typeof(soLytStatisticLegendClass))]
+    public interface soLytStatisticLegend : IsoLytStatisticLegend
+    {
+    }
+ 
+    [ComImport, Guid("F92B86D2-BE08-432C-BC13-4FC39F1220C0"), CoClass(typeof(soLytTableClass))]
+    public interface soLytTable : IsoLytTable
+    {
+    }
+ 
+    [ComImport, Guid("C8EDC0F2-FF63-46B3-AFAC-2517BC0AFFA2"), CoClass(typeof(soLytTextClass))]
+    public interface soLytText : IsoLytText
+    {
+    }
+ 
+    [ComImport, Guid("44AAC15F-763B-4338-B267-03953F8DF7B4"), CoClass(typeof(soLytThemeLegendClass))]
+    public interface soLytThemeLegend : IsoLytThemeLegend
+    {
+    }
+ 
+    [ComImport, Guid("44AAC15F-763B-4338-B267-03953F8DF7B4"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    public interface IsoLytThemeLegend
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        void SetPosition([MarshalAs(UnmanagedType.Interface)] soRect objElemPosition);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        void Move(int xOffset, int yOffset);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        bool HitTest(int x, int y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(6)]
+        void ShowPropertyDlg();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(7)]
+        void Ungroup();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(8)]
+        void Update();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(9)]
+        bool Create();
+    }
+ 
+    [ComImport, Guid("A46411C8-2C15-4356-8E47-13E1A56E49AB"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    public interface soLytRulerLine
+    {
+    }
+ 
+    [ComEventInterface(typeof(_DSuperLayoutEvents), typeof(_DSuperLayoutEvents_EventProvider)), ComVisible(false)]
+    public interface _DSuperLayoutEvents_Event
+    {
+        event _DSuperLayoutEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        event _DSuperLayoutEvents_MouseDownEventHandler MouseDown;
+        event _DSuperLayoutEvents_MouseMoveEventHandler MouseMove;
+        event _DSuperLayoutEvents_MouseUpEventHandler MouseUp;
+        event _DSuperLayoutEvents_BeforeLayoutDrawEventHandler BeforeLayoutDraw;
+        event _DSuperLayoutEvents_AfterLayoutDrawEventHandler AfterLayoutDraw;
+        event _DSuperLayoutEvents_SelectionChangedEventHandler SelectionChanged;
+        event _DSuperLayoutEvents_ViewScaleChangedEventHandler ViewScaleChanged;
     }
 }
