@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using SuperLayoutLib;
 
 namespace SuperLayoutLib.Stubs
 {
