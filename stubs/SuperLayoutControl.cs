@@ -1,6 +1,6 @@
 // Stand-in for the SuperLayout ActiveX control of SuperMap Objects, the host that fires the layout events.
 // It does the host's part of the event path and no more: one connection point for _DSuperLayoutEvents,
-// and the binding of _DSuperLayoutEvents_Event that the COM runtime makes for a real control.
+// and the binding of _DSuperLayoutEvents_Event that the COM runtime makes, and keeps, for a real control.
 // The tests and the example compile it; the library never uses it.
 using System;
 using System.Collections.Generic;
@@ -15,6 +15,7 @@ namespace SuperLayoutLib.Stubs
         private const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
         private readonly Dictionary<int, _DSuperLayoutEvents> sinks = new Dictionary<int, _DSuperLayoutEvents>();
         private int lastCookie;
+        private _DSuperLayoutEvents_Event events;
 
         public int AdvisedSinks => sinks.Count;
 
@@ -22,7 +23,7 @@ namespace SuperLayoutLib.Stubs
         {
             var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(
                 typeof(_DSuperLayoutEvents_Event), typeof(ComEventInterfaceAttribute));
-            return (_DSuperLayoutEvents_Event)Activator.CreateInstance(attribute.EventProvider, this);
+            return events ?? (events = (_DSuperLayoutEvents_Event)Activator.CreateInstance(attribute.EventProvider, this));
         }
 
         public void Fire(Action<_DSuperLayoutEvents> call)

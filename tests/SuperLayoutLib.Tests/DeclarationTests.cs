@@ -13,7 +13,7 @@ namespace SuperLayoutLib.Tests
         private static int? DispIdOf(MethodInfo method) => method.GetCustomAttribute<DispIdAttribute>()?.Value;
 
         [Fact]
-        public void ComImportClassesCarryTheDispIdsOfTheirInterfacesAndCoClassesImplementTheirInterfaces()
+        public void ComImportClassesCarryTheDispIdsOfTheirInterfacesAndCoClassInterfacesMatchTheirDefaultInterfaces()
         {
             Type[] classes = LibraryTypes.Where(t => t.IsClass && t.IsImport).ToArray();
             Assert.NotEmpty(classes);
@@ -36,6 +36,10 @@ namespace SuperLayoutLib.Tests
                 if (coClass != null)
                 {
                     Assert.True(itf.IsAssignableFrom(coClass.CoClass), $"{coClass.CoClass.Name} does not implement {itf.Name}");
+                    foreach (Type defaultItf in itf.GetInterfaces())
+                    {
+                        Assert.True(itf.GUID == defaultItf.GUID, $"{itf.Name} does not carry the GUID of {defaultItf.Name}");
+                    }
                 }
             }
         }

@@ -49,7 +49,7 @@ namespace SuperLayoutLib.Tests
             events.MouseDown += first;
             events.MouseDown += second;
 
-            events.MouseDown -= first;
+            control.BindEvents().MouseDown -= first;
             Assert.Equal(1, control.AdvisedSinks);
             events.MouseDown -= (button, shift, x, y) => heard.Add("never added");
             Assert.Equal(1, control.AdvisedSinks);

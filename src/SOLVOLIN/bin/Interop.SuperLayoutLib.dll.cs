@@ -6,7 +6,7 @@ namespace SuperLayoutLib
     using SuperMapLib;
     
  
-    [ComImport, Guid("645915F6-CA4D-48D8-9DF3-FB5356D6E92D"), CoClass(typeof(soLytElementsClass))]
+    [ComImport, Guid("594A1662-E10C-4826-AC1E-66C7B64A39D9"), CoClass(typeof(soLytElementsClass))]
     public interface soLytElements : IsoLytElements
     {
     }
@@ -53,7 +53,7 @@ namespace SuperLayoutLib
         soLytGroup CreateLegend([MarshalAs(UnmanagedType.Interface)] soLytMap objMap);
     }
  
-    [ComImport, DefaultMember("Item"), Guid("1304E8F8-8CBB-4225-BFBD-199294E7E9E1"), ComConversionLoss, CoClass(typeof(soLytEllipseClass))]
+    [ComImport, DefaultMember("Item"), Guid("BD73BC31-14E0-49CD-9D79-5668BF454D00"), ComConversionLoss, CoClass(typeof(soLytEllipseClass))]
     public interface soLytEllipse : IsoLytEllipse
     {
     }
@@ -78,7 +78,7 @@ namespace SuperLayoutLib
         void ShowPropertyDlg();
     }
  
-    [ComImport, DefaultMember("Item"), ComConversionLoss, CoClass(typeof(soLytGroupClass)), Guid("63FB22E5-FE1A-4A07-AAA5-CB47E2096D53")]
+    [ComImport, DefaultMember("Item"), ComConversionLoss, CoClass(typeof(soLytGroupClass)), Guid("73DFD7C9-5560-4973-90C9-D87B20E5F899")]
     public interface soLytGroup : IsoLytGroup
     {
     }
@@ -109,7 +109,7 @@ namespace SuperLayoutLib
         bool Remove(int nIndex);
     }
  
-    [ComImport, DefaultMember("Item"), ComConversionLoss, CoClass(typeof(soLytLegendClass)), Guid("2806EFBA-0D24-4E01-A354-CE545F3DA43A")]
+    [ComImport, DefaultMember("Item"), ComConversionLoss, CoClass(typeof(soLytLegendClass)), Guid("96583284-057B-4EFA-A409-C05BE5CBEA2F")]
     public interface soLytLegend : IsoLytLegend
     {
     }
@@ -140,7 +140,7 @@ namespace SuperLayoutLib
         void RecalculateFontSize();
     }
  
-    [ComImport, DefaultMember("Item"), ComConversionLoss, Guid("DE7DBC1F-177A-4EE8-9D36-A4689383F665"), CoClass(typeof(soLytLegendExClass))]
+    [ComImport, DefaultMember("Item"), ComConversionLoss, Guid("57A914FA-AA1C-4E47-A48B-511FA743FF8E"), CoClass(typeof(soLytLegendExClass))]
     public interface soLytLegendEx : IsoLytLegendEx
     {
     }
@@ -184,7 +184,7 @@ namespace SuperLayoutLib
         void Update();
     }
  
-    [ComImport, DefaultMember("Item"), CoClass(typeof(soLytLineSectClass)), Guid("019D1B82-6D3D-4DD2-8E78-3AC10A9C886A"), ComConversionLoss]
+    [ComImport, DefaultMember("Item"), CoClass(typeof(soLytLineSectClass)), Guid("36B55A3A-8E1D-4720-A75F-C665200CD766"), ComConversionLoss]
     public interface soLytLineSect : IsoLytLineSect
     {
     }
@@ -209,7 +209,7 @@ namespace SuperLayoutLib
         void ShowPropertyDlg();
     }
  
-    [ComImport, CoClass(typeof(soLytMapClass)), Guid("F4A9C90F-C1D2-45E2-B1A7-93CB56F8BD86"), ComConversionLoss, DefaultMember("Item")]
+    [ComImport, CoClass(typeof(soLytMapClass)), Guid("2755C6B5-AC10-4CE3-9126-AA5B2F7D9004"), ComConversionLoss, DefaultMember("Item")]
     public interface soLytMap : IsoLytMap
     {
     }
@@ -246,7 +246,7 @@ namespace SuperLayoutLib
         bool CreateLegendEx([MarshalAs(UnmanagedType.Interface)] soRect objBound);
     }
  
-    [ComImport, CoClass(typeof(soLytMapScaleClass)), DefaultMember("Item"), Guid("854AF2FD-32F9-4339-B61A-7E652D4324EA"), ComConversionLoss]
+    [ComImport, CoClass(typeof(soLytMapScaleClass)), DefaultMember("Item"), Guid("E949C303-870C-425C-A288-7889D66B0E34"), ComConversionLoss]
     public interface soLytMapScale : IsoLytMapScale
     {
     }
@@ -274,7 +274,7 @@ namespace SuperLayoutLib
         void Connect([MarshalAs(UnmanagedType.Interface)] soLytMap objLytMap);
     }
  
-    [ComImport, CoClass(typeof(soLytPictureClass)), ComConversionLoss, DefaultMember("Item"), Guid("0B07B1C9-5C4A-4DE3-8194-D5EFD2E1D51C")]
+    [ComImport, CoClass(typeof(soLytPictureClass)), ComConversionLoss, DefaultMember("Item"), Guid("4D950A7D-3E58-4331-ABD8-862602A04CD4")]
     public interface soLytPicture : IsoLytPicture
     {
     }
@@ -299,7 +299,7 @@ namespace SuperLayoutLib
         void ShowPropertyDlg();
     }
  
-    [ComImport, ComConversionLoss, DefaultMember("Item"), Guid("4DA20E26-755A-4C4B-887A-0AC7D1DD01EC"), CoClass(typeof(soLytPointClass))]
+    [ComImport, ComConversionLoss, DefaultMember("Item"), Guid("8C70B0D4-691E-4DE7-BB83-6A663D5AF69F"), CoClass(typeof(soLytPointClass))]
     public interface soLytPoint : IsoLytPoint
     {
     }
@@ -354,7 +354,7 @@ namespace SuperLayoutLib
         void AddPoint([MarshalAs(UnmanagedType.Interface)] soPoint newPoint);
     }
  
-    [ComImport, DefaultMember("Item"), CoClass(typeof(soLytPolyClass)), ComConversionLoss, Guid("7D1B4551-4A21-43B2-9E68-F12A59EF6B17")]
+    [ComImport, DefaultMember("Item"), CoClass(typeof(soLytPolyClass)), ComConversionLoss, Guid("4278FD99-0098-4C7B-BFD1-C624351210A0")]
     public interface soLytPoly : IsoLytPoly
     {
     }
