@@ -3,7 +3,7 @@ namespace SuperLayoutLib {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(((short)(2))), Guid("CAFD816A-34A6-436E-944C-D2E37AE165F0"), ClassInterface(((short)(0)))]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("CAFD816A-34A6-436E-944C-D2E37AE165F0"), ClassInterface(ClassInterfaceType.None)]
     public class soLytTableClass : IsoLytTable, soLytTable {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
         public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soRect objElemPosition);
@@ -42,7 +42,7 @@ namespace SuperLayoutLib {
         public virtual extern soLytGroup ConvertToLytGroup();
     }
 
-    [ComImport, TypeLibType(((short)(2))), Guid("C53A1CA4-35FA-4642-ADF5-8D09DE69A4BE"), ClassInterface(((short)(0)))]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C53A1CA4-35FA-4642-ADF5-8D09DE69A4BE"), ClassInterface(ClassInterfaceType.None)]
     public class soLytTextClass : IsoLytText, soLytText {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
         public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soRect objElemPosition);
@@ -56,7 +56,7 @@ namespace SuperLayoutLib {
         public virtual extern void ShowPropertyDlg();
     }
 
-    [ComImport, TypeLibType(((short)(2))), Guid("CBCA739A-C0CB-460A-B1F8-5C785C0D677A"), ClassInterface(((short)(0)))]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("CBCA739A-C0CB-460A-B1F8-5C785C0D677A"), ClassInterface(ClassInterfaceType.None)]
     public class soLytThemeLegendClass : IsoLytThemeLegend, soLytThemeLegend {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
         public virtual extern void SetPosition([MarshalAs(UnmanagedType.Interface)] SuperMapLib.soRect objElemPosition);

@@ -11,7 +11,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, Guid("594A1662-E10C-4826-AC1E-66C7B64A39D9"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("594A1662-E10C-4826-AC1E-66C7B64A39D9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IsoLytElements
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -58,7 +58,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, Guid("BD73BC31-14E0-49CD-9D79-5668BF454D00"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("BD73BC31-14E0-49CD-9D79-5668BF454D00"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoLytEllipse
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -83,7 +83,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("73DFD7C9-5560-4973-90C9-D87B20E5F899")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("73DFD7C9-5560-4973-90C9-D87B20E5F899")]
     public interface IsoLytGroup
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -114,7 +114,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("96583284-057B-4EFA-A409-C05BE5CBEA2F")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("96583284-057B-4EFA-A409-C05BE5CBEA2F")]
     public interface IsoLytLegend
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -145,7 +145,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, InterfaceType((short) 2), Guid("57A914FA-AA1C-4E47-A48B-511FA743FF8E"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("57A914FA-AA1C-4E47-A48B-511FA743FF8E"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IsoLytLegendEx
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -189,7 +189,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, TypeLibType((short) 0x1000), Guid("36B55A3A-8E1D-4720-A75F-C665200CD766"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("36B55A3A-8E1D-4720-A75F-C665200CD766"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoLytLineSect
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -214,7 +214,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, Guid("2755C6B5-AC10-4CE3-9126-AA5B2F7D9004"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("2755C6B5-AC10-4CE3-9126-AA5B2F7D9004"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IsoLytMap
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -251,7 +251,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, Guid("E949C303-870C-425C-A288-7889D66B0E34"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("E949C303-870C-425C-A288-7889D66B0E34"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IsoLytMapScale
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -279,7 +279,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("4D950A7D-3E58-4331-ABD8-862602A04CD4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("4D950A7D-3E58-4331-ABD8-862602A04CD4")]
     public interface IsoLytPicture
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -304,7 +304,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, Guid("8C70B0D4-691E-4DE7-BB83-6A663D5AF69F"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("8C70B0D4-691E-4DE7-BB83-6A663D5AF69F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IsoLytPoint
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -324,7 +324,7 @@ namespace SuperLayoutLib
         void ShowPropertyDlg();
     }
  
-    [ComImport, Guid("4278FD99-0098-4C7B-BFD1-C624351210A0"), TypeLibType((short) 4112), InterfaceType((short) 2)]
+    [ComImport, Guid("4278FD99-0098-4C7B-BFD1-C624351210A0"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoLytPoly
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -429,7 +429,7 @@ namespace SuperLayoutLib
     {
     }
  
-    [ComImport, Guid("44AAC15F-763B-4338-B267-03953F8DF7B4"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("44AAC15F-763B-4338-B267-03953F8DF7B4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IsoLytThemeLegend
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -455,7 +455,7 @@ namespace SuperLayoutLib
         bool Create();
     }
  
-    [ComImport, Guid("A46411C8-2C15-4356-8E47-13E1A56E49AB"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("A46411C8-2C15-4356-8E47-13E1A56E49AB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface soLytRulerLine
     {
     }
