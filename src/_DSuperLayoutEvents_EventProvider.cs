@@ -13,10 +13,8 @@ namespace SuperLayoutLib
 
 		void Init()
 		{
-			IConnectionPoint tmpConnectionPoint = null;
-			Guid tmpIID = new Guid(new byte[] { 0x00, 0x26, 0xFC, 0x11, 0x8D, 0x60, 0x28, 0x41, 0xB6, 0x4F, 0xB6, 0x26, 0x71, 0x58, 0x75, 0xEA });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			Guid tmpIID = typeof(_DSuperLayoutEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 
 		}
