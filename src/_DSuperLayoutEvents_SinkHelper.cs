@@ -25,43 +25,43 @@ namespace SuperLayoutLib
 			}
 		}
 
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short Button, short Shift, int x, int y)
 		{
 			if (m_MouseDownDelegate != null)
 			{
-				m_MouseDownDelegate(a, b, c, d);
+				m_MouseDownDelegate(Button, Shift, x, y);
 			}
 		}
 
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short Button, short Shift, int x, int y)
 		{
 			if (m_MouseMoveDelegate != null)
 			{
-				m_MouseMoveDelegate(a, b, c, d);
+				m_MouseMoveDelegate(Button, Shift, x, y);
 			}
 		}
 
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short Button, short Shift, int x, int y)
 		{
 			if (m_MouseUpDelegate != null)
 			{
-				m_MouseUpDelegate(a, b, c, d);
+				m_MouseUpDelegate(Button, Shift, x, y);
 			}
 		}
 
-		public void BeforeLayoutDraw(int a)
+		public void BeforeLayoutDraw(int PaintDC)
 		{
 			if (m_BeforeLayoutDrawDelegate != null)
 			{
-				m_BeforeLayoutDrawDelegate(a);
+				m_BeforeLayoutDrawDelegate(PaintDC);
 			}
 		}
 
-		public void AfterLayoutDraw(int a)
+		public void AfterLayoutDraw(int PaintDC)
 		{
 			if (m_AfterLayoutDrawDelegate != null)
 			{
-				m_AfterLayoutDrawDelegate(a);
+				m_AfterLayoutDrawDelegate(PaintDC);
 			}
 		}
 
